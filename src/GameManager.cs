@@ -2,6 +2,9 @@ using UnityEngine;
 using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour {
+	public AudioClip[] lstMusic;
+	public Slider volumnSlider;
+	AudioSource myAudio;
 	void Start () {
         Screen.SetResolution(1080, 720, true, 30);
         myAudio = GetComponent<AudioSource>();
